@@ -7,7 +7,6 @@ using System;
 [Serializable]
 public class Play_animations_Raptor : global::UnityEngine.MonoBehaviour
 {
-    public Play_animations_Raptor() {}
     /// <summary>
     /// Unity can call this several times per frame, once per GUI event. A button returns true only
     /// for the event of its own click, so each click starts one fade.
